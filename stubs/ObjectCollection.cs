@@ -1,4 +1,4 @@
-// Stand-in for IntegralUI's ObjectCollection: a list of objects with an optional owner.
+//Stand-in for IntegralUI's ObjectCollection: a list of objects with an optional owner.
 using System.Collections.ObjectModel;
 
 namespace LidorSystems.IntegralUI.Collections
